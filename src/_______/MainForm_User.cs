@@ -7,6 +7,22 @@ namespace HRManagerSystem
 {
     public partial class MainForm_User : System.Windows.Forms.Form
     {
+        #region 定义类
+        AccessSlt AccessSl = new AccessSlt();
+        #endregion
+
+        #region 定义变量
+        String UserName;
+        String Yxq;
+        String Zp = "";
+        #endregion
+
+        public MainForm_User(String UserName)
+        {
+            InitializeComponent();
+            this.UserName = UserName;
+        }
+
         private static String SqlText(String value)
         {
             return value == null ? null : value.Replace("'", "''");
