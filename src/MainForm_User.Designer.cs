@@ -1730,6 +1730,7 @@ namespace HRManagerSystem
             this.button5.TabIndex = 29;
             this.button5.Text = "修改";
             this.button5.UseVisualStyleBackColor = true;
+            this.button5.Click += new System.EventHandler(this.button5_Click);
             // 
             // linkLabel1
             // 
