@@ -1,3 +1,5 @@
+using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -21,6 +23,55 @@ namespace HRManagerSystem.Tests
             Assert.Equal(new[] { "正定新区", "新华区", "桥东", "长安区", "桥西", "裕华", "高开" }, area.Items.Cast<string>());
             city.SelectedIndex = city.Items.IndexOf("菏泽");
             Assert.Equal(new[] { "牡丹区", "定陶区" }, area.Items.Cast<string>());
+        }
+
+        [Fact]
+        public void M1_ModifyingAMemberStoresEveryFieldWhenConfirmed()
+        {
+            Db.AccessOperation("insert into MemberUser(MemberUser_Card,MemberUser_Name,MemberUser_State,MemberUser_Yxq,MemberUser_Balance) values('1001','李四','正常','2100-01-01',50)", "MemberUser");
+            Get<TextBox>(form, "textBox15").Text = "1001";
+            string[] inputs = { "textBox14", "textBox13", "textBox4", "textBox10", "textBox11", "comboBox1", "comboBox2", "comboBox6", "comboBox4", "comboBox9", "textBox17", "textBox18", "textBox19", "textBox20", "textBox12", "comboBox10" };
+            foreach (string name in inputs) form.Controls.Find(name, true)[0].Text = "N'" + name;
+            Get<ComboBox>(form, "comboBox8").Text = "1990";
+            Get<ComboBox>(form, "comboBox3").Text = "05";
+            Get<ComboBox>(form, "comboBox7").Text = "20";
+
+            Reply = DialogResult.No;
+            Get<Button>(form, "button5").PerformClick();
+            Assert.Equal("李四", Rows("select * from MemberUser")[0]["MemberUser_Name"]);
+            Assert.Equal(0, Rows("select * from Journal").Count);
+
+            Reply = DialogResult.Yes;
+            Get<CheckBox>(form, "checkBox1").Checked = true;
+            Get<DateTimePicker>(form, "dateTimePicker1").Value = new DateTime(2027, 3, 4);
+            Get<Button>(form, "button5").PerformClick();
+            DataRow m = Rows("select * from MemberUser")[0];
+            Assert.Equal("N'textBox14", m["MemberUser_Name"]);
+            Assert.Equal("N'textBox13", m["MemberUser_Mobile"]);
+            Assert.Equal("N'textBox4", m["MemberUser_Cardpw"]);
+            Assert.Equal("N'textBox10", m["MemberUser_Identity"]);
+            Assert.Equal("N'textBox11", m["MemberUser_Mail"]);
+            Assert.Equal("N'comboBox1", m["MemberUser_Lv"]);
+            Assert.Equal("N'comboBox2", m["MemberUser_Sex"]);
+            Assert.Equal("1990-05-20", m["MemberUser_Birthday"]);
+            Assert.Equal("N'comboBox6", m["MemberUser_Province"]);
+            Assert.Equal("N'comboBox4", m["MemberUser_City"]);
+            Assert.Equal("N'comboBox9", m["MemberUser_Area"]);
+            Assert.Equal("N'textBox17", m["MemberUser_Address"]);
+            Assert.Equal("N'textBox18", m["MemberUser_Remarks"]);
+            Assert.Equal("N'textBox19", m["MemberUser_Qq"]);
+            Assert.Equal("N'textBox20", m["MemberUser_Wx"]);
+            Assert.Equal("N'textBox12", m["MemberUser_Ah"]);
+            Assert.Equal("N'comboBox10", m["MemberUser_Kp"]);
+            Assert.Equal("2027-03-04", m["MemberUser_Yxq"]);
+            Assert.Equal(new[] { "确认修改此会员信息吗?", "确认修改此会员信息吗?", "会员信息修改成功" }, Said);
+            DataRow j = Rows("select * from Journal")[0];
+            Assert.Equal("张三", j["Journal_Name"]);
+            Assert.Equal("修改会员信息", j["Journal_Text"]);
+
+            Get<CheckBox>(form, "checkBox1").Checked = false;
+            Get<Button>(form, "button5").PerformClick();
+            Assert.Equal("2100-01-01", Rows("select * from MemberUser")[0]["MemberUser_Yxq"]);
         }
     }
 }
