@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -72,6 +73,89 @@ namespace HRManagerSystem.Tests
             Get<CheckBox>(form, "checkBox1").Checked = false;
             Get<Button>(form, "button5").PerformClick();
             Assert.Equal("2100-01-01", Rows("select * from MemberUser")[0]["MemberUser_Yxq"]);
+        }
+
+        [Fact]
+        public void M3_MonthCardTicksTheExpiryThirtyDaysAhead()
+        {
+            ComboBox card = Get<ComboBox>(form, "comboBox10");
+            CheckBox expires = Get<CheckBox>(form, "checkBox1");
+            DateTimePicker expiry = Get<DateTimePicker>(form, "dateTimePicker1");
+            card.SelectedIndex = card.Items.IndexOf("月卡");
+            Assert.True(expires.Checked);
+            Assert.Equal(DateTime.Today.AddDays(30), expiry.Value.Date);
+            card.SelectedIndex = card.Items.IndexOf("普通卡");
+            Assert.False(expires.Checked);
+            Assert.Equal(DateTime.Today, expiry.Value.Date);
+        }
+
+        [Fact]
+        public void M4_DiscountOverHundredIsClearedWhenTheMouseLeaves()
+        {
+            TextBox discount = Get<TextBox>(form, "textBox3");
+            foreach (string kept in new[] { "100", "9折" })
+            {
+                discount.Text = kept;
+                Raise(discount, "OnMouseLeave", EventArgs.Empty);
+                Assert.Equal(kept, discount.Text);
+            }
+            discount.Text = "101";
+            Raise(discount, "OnMouseLeave", EventArgs.Empty);
+            Assert.Equal("", discount.Text);
+        }
+
+        [Fact]
+        public void M5_EnterMovesAlongTheChainOfFields()
+        {
+            string[][] chain =
+            {
+                new[] { "textBox15", "textBox14", "textBox13" }, new[] { "textBox4", "textBox5", "textBox10" }, new[] { "textBox2", "textBox1" },
+                new[] { "textBox11", "comboBox1", "textBox20", "comboBox2", "textBox19", "comboBox8", "comboBox3", "comboBox7", "textBox12", "comboBox6",
+                        "comboBox4", "comboBox9", "textBox17", "textBox18", "textBox9", "dateTimePicker1", "comboBox10", "comboBox5", "textBox6" },
+            };
+            foreach (string[] run in chain)
+            {
+                for (int i = 0; i + 1 < run.Length; i++)
+                {
+                    Control from = form.Controls.Find(run[i], true)[0];
+                    from.Focus();
+                    Raise(from, "OnKeyPress", new KeyPressEventArgs('a'));
+                    Assert.Same(from, form.ActiveControl);
+                    Raise(from, "OnKeyPress", new KeyPressEventArgs('\r'));
+                    Assert.Equal(run[i + 1], form.ActiveControl.Name);
+                }
+            }
+        }
+
+        [Fact]
+        public void M6_PictureBox1MinimisesTheWindow()
+        {
+            // Xvfb 下没有窗口管理器来最小化已显示的窗口：用未显示的窗口读出它被要求的状态
+            MainForm_User unshown = new MainForm_User("张三");
+            Raise(Get<PictureBox>(unshown, "pictureBox1"), "OnClick", EventArgs.Empty);
+            Assert.Equal(FormWindowState.Minimized, unshown.WindowState);
+        }
+
+        [Fact]
+        public void M7_SiteButtonsOpenTheVendorSiteThroughExplorer()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "explorer-" + Guid.NewGuid().ToString("N")), log = Path.Combine(dir, "log");
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "explorer.exe"), "#!/bin/sh\necho \"$@\" >> " + log + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(dir, "explorer.exe")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+            try
+            {
+                Raise(Get<PictureBox>(form, "pictureBox5"), "OnClick", EventArgs.Empty);
+                Raise(Get<PictureBox>(form, "pictureBox6"), "OnClick", EventArgs.Empty);
+                for (int wait = 0; wait < 100 && (!File.Exists(log) || File.ReadAllLines(log).Length < 2); wait++) System.Threading.Thread.Sleep(50);
+                Assert.Equal(new[] { "http://www.membersoft.example/", "http://www.membersoft.example/" }, File.ReadAllLines(log));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
         }
     }
 }
