@@ -38,6 +38,7 @@ namespace HRManagerSystem.Tests
         public void Dispose()
         {
             boxes.Dispose();
+            File.Delete(Application.StartupPath + @"\JL.txt"); // 商品消费写在程序目录旁的 JL.txt
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
         }
 

@@ -113,7 +113,6 @@ namespace HRManagerSystem.Tests
             Assert.Equal(0, Rows("select * from Lsjh").Count);
             Assert.Equal("商品消费", Journal());
             Assert.Equal("1,", File.ReadAllText(jl).Trim());
-            File.Delete(jl);
             Assert.True(dialog.IsDisposed);
         }
 
