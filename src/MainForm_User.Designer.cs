@@ -432,13 +432,10 @@ namespace HRManagerSystem
             if (comboBox4.Text == "吉林")
             {
                 comboBox9.Items.Clear();
-                comboBox9.Items.Add("南关区");
-                comboBox9.Items.Add("宽城区");
-                comboBox9.Items.Add("朝阳区");
-                comboBox9.Items.Add("二道区");
-                comboBox9.Items.Add("绿园区");
-                comboBox9.Items.Add("双阳区");
-                comboBox9.Items.Add("九台区");
+                comboBox9.Items.Add("昌邑区");
+                comboBox9.Items.Add("龙潭区");
+                comboBox9.Items.Add("船营区");
+                comboBox9.Items.Add("丰满区");
             }
 
             if (comboBox4.Text == "四平")

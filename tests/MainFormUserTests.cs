@@ -22,6 +22,8 @@ namespace HRManagerSystem.Tests
             ComboBox city = Get<ComboBox>(form, "comboBox4"), area = Get<ComboBox>(form, "comboBox9");
             city.SelectedIndex = city.Items.IndexOf("石家庄");
             Assert.Equal(new[] { "正定新区", "新华区", "桥东", "长安区", "桥西", "裕华", "高开" }, area.Items.Cast<string>());
+            city.SelectedIndex = city.Items.IndexOf("吉林");
+            Assert.Equal(new[] { "昌邑区", "龙潭区", "船营区", "丰满区" }, area.Items.Cast<string>());
             city.SelectedIndex = city.Items.IndexOf("菏泽");
             Assert.Equal(new[] { "牡丹区", "定陶区" }, area.Items.Cast<string>());
         }
