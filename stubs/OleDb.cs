@@ -42,11 +42,16 @@ namespace System.Data.OleDb
 
     public class OleDbCommand
     {
-        SqliteCommand Sqlite;
+        internal SqliteCommand Sqlite;
 
         public OleDbCommand(string sql, OleDbConnection conn)
         {
             Sqlite = new SqliteCommand(OleDbConnection.Jet(sql), conn.Sqlite);
+        }
+
+        public OleDbParameterCollection Parameters
+        {
+            get { return new OleDbParameterCollection(Sqlite); }
         }
 
         public int ExecuteNonQuery()
@@ -55,18 +60,34 @@ namespace System.Data.OleDb
         }
     }
 
+    public class OleDbParameterCollection
+    {
+        SqliteCommand Sqlite;
+
+        internal OleDbParameterCollection(SqliteCommand sqlite)
+        {
+            Sqlite = sqlite;
+        }
+
+        // OLE DB 的参数按位置对应 SQL 中的 ?，名称不起作用
+        public void AddWithValue(string name, object value)
+        {
+            Sqlite.Parameters.Add(new SqliteParameter { Value = value });
+        }
+    }
+
     public class OleDbDataAdapter
     {
-        SqliteDataAdapter Sqlite;
+        public OleDbCommand SelectCommand;
 
         public OleDbDataAdapter(string sql, OleDbConnection conn)
         {
-            Sqlite = new SqliteDataAdapter(OleDbConnection.Jet(sql), conn.Sqlite);
+            SelectCommand = new OleDbCommand(sql, conn);
         }
 
         public int Fill(DataSet ds, string table)
         {
-            return Sqlite.Fill(ds, table);
+            return new SqliteDataAdapter(SelectCommand.Sqlite).Fill(ds, table);
         }
     }
 }

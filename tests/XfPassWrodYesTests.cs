@@ -8,16 +8,16 @@ namespace HRManagerSystem.Tests
     {
         public XfPassWrodYesTests()
         {
-            Db.AccessOperation("insert into MemberUser(MemberUser_Card,MemberUser_Name,MemberUser_Mobile,MemberUser_Cardpw,MemberUser_Lv,MemberUser_State,MemberUser_Yxq,MemberUser_Balance,MemberUser_Integral) values('1001','李四','13800000000','123','金卡','正常','2100-01-01',50,100)", "MemberUser");
+            Db.AccessOperation("insert into MemberUser(MemberUser_Card,MemberUser_Name,MemberUser_Mobile,MemberUser_Cardpw,MemberUser_Lv,MemberUser_State,MemberUser_Yxq,MemberUser_Balance,MemberUser_Integral) values('1001','李四','138-0013-8000','123','金卡','正常','2100-01-01',50,100)", "MemberUser");
             Db.AccessOperation("insert into Employee(Employee_Id_Gh,Employee_Id_Name,Employee_Id_Bh,Employee_Id_dept,Employee_Id_Bl1,Employee_Id_Bl2) values('007','王五','B07','前台',10,5)", "Employee");
             Db.AccessOperation("insert into Commodity(Commodity_Bma,Commodity_Sum) values('SP01',10)", "Commodity");
             Db.AccessOperation("insert into Lsjh(Sp_bm,Sp_name,SP_jj,SP_sum,SP_jehj) values('SP01','毛巾',15,2,30)", "Lsjh");
         }
 
         /// <summary>像充值/收银窗口那样打开对话框，输入密码后点确认。</summary>
-        XfPassWrodYes Confirm(string lx, string amount, string password = "123", string pay = "会员卡", string employee = "", string card = "1001")
+        XfPassWrodYes Confirm(string lx, string amount, string password = "123", string pay = "会员卡", string employee = "", string card = "1001", string remark = "")
         {
-            XfPassWrodYes dialog = new XfPassWrodYes(card, "张三", lx, amount, "", "", "D001", employee, "", pay);
+            XfPassWrodYes dialog = new XfPassWrodYes(card, "张三", lx, amount, remark, "", "D001", employee, "", pay);
             dialog.Show();
             Get<TextBox>(dialog, "textBox15").Text = password;
             Get<Button>(dialog, "button1").PerformClick();
@@ -39,16 +39,18 @@ namespace HRManagerSystem.Tests
         {
             Db.AccessOperation("insert into MemberUser(MemberUser_Card,MemberUser_Name,MemberUser_Mobile,MemberUser_State,MemberUser_Yxq,MemberUser_Balance) values('1002','过期','139','正常','2020-01-01',50)", "MemberUser");
             Db.AccessOperation("insert into MemberUser(MemberUser_Card,MemberUser_Name,MemberUser_Mobile,MemberUser_State,MemberUser_Yxq,MemberUser_Balance) values('1003','挂失','137','挂失','2100-01-01',50)", "MemberUser");
-            XfPassWrodYes dialog = Confirm("0", "100", password: "");
+            XfPassWrodYes dialog = Confirm("0", "100", password: "", remark: "O'Neil代充");
             Assert.Equal(150.0, Member("MemberUser_Balance"));
             Assert.Equal("会员充值成功！ 本次冲值金额:100元,充值后余额:150", Said[0]);
-            Assert.Equal("充值", Rows("select RechargeSource_Type from RechargeSource where RechargeSource_Card='1001' and RechargeSource_money=100")[0][0]);
+            Assert.Equal(new object[] { "充值", "138-0013-8000", "O'Neil代充" }, Rows("select RechargeSource_Type,RechargeSource_Mobile,RechargeSource_Bz from RechargeSource where RechargeSource_Card='1001' and RechargeSource_money=100")[0].ItemArray);
             Assert.Equal("会员充值", Journal());
             Assert.True(dialog.IsDisposed);
 
             Confirm("0", "100", card: "1002");
             Confirm("0", "100", card: "1003");
             Assert.Equal(2, Rows("select * from MemberUser where MemberUser_Balance=50").Count);
+            Assert.Equal(1, Rows("select * from RechargeSource").Count);
+            Assert.Equal("会员卡不是正常状态或已过期", Said[2]);
         }
 
         [Fact]
@@ -90,6 +92,12 @@ namespace HRManagerSystem.Tests
             Assert.Equal("会员消费成功！ 本次扣款金额:20元,扣款后余额:30", Said[1]);
             Assert.Equal("30元", Rows("select HyXfSource_YE from HyXfSource where HyXfSource_Type='普通消费'")[0][0]);
             Assert.True(dialog.IsDisposed);
+
+            Confirm("3", "80");
+            Assert.Equal("账户余额不足! 当前账户余额为:30元", Said[2]);
+            Confirm("3", "");
+            Assert.Equal(4, Said.Count);
+            Assert.Equal(30.0, Member("MemberUser_Balance"));
         }
 
         [Fact]
@@ -141,7 +149,7 @@ namespace HRManagerSystem.Tests
         [Fact]
         public void X6_GoodsPaidWithPoints()
         {
-            Confirm("6", "100");
+            Confirm("6", "101");
             Assert.Equal("账户积分不足! 当前账户积分为:100分", Said[0]);
             Assert.Equal(100L, Member("MemberUser_Integral"));
 

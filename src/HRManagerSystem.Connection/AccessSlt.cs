@@ -14,13 +14,14 @@ namespace HRManagerSystem.Connection
         string ConnStr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Db.mdb");
         #endregion
 
-        #region ====查询，返回数据集(也可执行增删改)====
-        public DataSet AccessGeneral(string sql, string table)
+        #region ====查询，返回数据集(也可执行增删改)，values 依次填入 sql 中的 ?====
+        public DataSet AccessGeneral(string sql, string table, params object[] values)
         {
             using (OleDbConnection conn = new OleDbConnection(ConnStr))
             {
                 DataSet ds = new DataSet();
                 OleDbDataAdapter da = new OleDbDataAdapter(sql, conn);
+                foreach (object value in values) da.SelectCommand.Parameters.AddWithValue("?", value);
                 da.Fill(ds, table);
                 return ds;
             }
@@ -28,21 +29,22 @@ namespace HRManagerSystem.Connection
         #endregion
 
         #region ====执行增删改====
-        public void AccessOperation(string sql, string table)
+        public void AccessOperation(string sql, string table, params object[] values)
         {
             using (OleDbConnection conn = new OleDbConnection(ConnStr))
             {
                 conn.Open();
                 OleDbCommand cmd = new OleDbCommand(sql, conn);
+                foreach (object value in values) cmd.Parameters.AddWithValue("?", value);
                 cmd.ExecuteNonQuery();
             }
         }
         #endregion
 
         #region ====是否有数据====
-        public bool AccessIfData(string sql, string table)
+        public bool AccessIfData(string sql, string table, params object[] values)
         {
-            return AccessGeneral(sql, table).Tables[table].Rows.Count > 0;
+            return AccessGeneral(sql, table, values).Tables[table].Rows.Count > 0;
         }
         #endregion
     }

@@ -42,11 +42,6 @@ namespace HRManagerSystem
             this.XFFS = XFFS;
         }
 
-        private static string SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-
         #region ==========窗口加载==========
         private void Ux_Load(object sender, EventArgs e)
         {
@@ -73,27 +68,27 @@ namespace HRManagerSystem
                 string sx = DateTime.Now.ToString("yyyy-MM-dd");
                 Sj = DateTime.Parse(Sj).ToString("HH:mm:ss");
                 string xsj = sx + ' ' + Sj;
-                DataSet HyCk = AccessSl.AccessGeneral("select * from MemberUser where MemberUser_Card='" + str + "'", "MemberUser");
+                DataSet HyCk = AccessSl.AccessGeneral("select * from MemberUser where MemberUser_Card=?", "MemberUser", str);
                 string Hyxm = HyCk.Tables["MemberUser"].Rows[0]["MemberUser_Name"].ToString();
                 string Hysj = HyCk.Tables["MemberUser"].Rows[0]["MemberUser_Mobile"].ToString();
                 double CzJe = Convert.ToDouble(Jer);
                 if (lx == "充积分")//会员积分充值
                 {
-                    AccessSl.AccessGeneral("insert into RechargeSource(RechargeSource_Card,RechargeSource_Name,RechargeSource_Mobile,RechargeSource_Type,\r\n           RechargeSource_money,RechargeSource_admin,RechargeSource_DateTime,RechargeSource_Bz) values('" + str + "','" + Hyxm + "'," + Hysj + ",'" + lx + "'," +
-                                       Convert.ToInt32(Hyje) + ",'" + UserName + "','" + xsj + "','" + Bz + "')", "RechargeSource");
+                    AccessSl.AccessGeneral("insert into RechargeSource(RechargeSource_Card,RechargeSource_Name,RechargeSource_Mobile,RechargeSource_Type,\r\n           RechargeSource_money,RechargeSource_admin,RechargeSource_DateTime,RechargeSource_Bz) values(?,?,?,?,?,?,?,?)", "RechargeSource",
+                                       str, Hyxm, Hysj, lx, Convert.ToInt32(Hyje), UserName, xsj, Bz);
 
                 }
 
 
                 else
                 {
-                    AccessSl.AccessGeneral("insert into RechargeSource(RechargeSource_Card,RechargeSource_Name,RechargeSource_Mobile,RechargeSource_Type,\r\n           RechargeSource_money,RechargeSource_admin,RechargeSource_DateTime,RechargeSource_Bz) values('" + str + "','" + Hyxm + "'," + Hysj + ",'" + lx + "'," +
-                                             CzJe + ",'" + UserName + "','" + xsj + "','" + Bz + "')", "RechargeSource");//会员储值
+                    AccessSl.AccessGeneral("insert into RechargeSource(RechargeSource_Card,RechargeSource_Name,RechargeSource_Mobile,RechargeSource_Type,\r\n           RechargeSource_money,RechargeSource_admin,RechargeSource_DateTime,RechargeSource_Bz) values(?,?,?,?,?,?,?,?)", "RechargeSource",
+                                             str, Hyxm, Hysj, lx, CzJe, UserName, xsj, Bz);//会员储值
                 }
             }
-            catch (Exception f)
+            catch (Exception)
             {
-                MessageBox.Show(f.Message.ToString());
+                throw;
             }
         }
 
@@ -106,52 +101,52 @@ namespace HRManagerSystem
                 string sx = DateTime.Now.ToString("yyyy-MM-dd");
                 Sj = DateTime.Parse(Sj).ToString("HH:mm:ss");
                 string xsj = sx + ' ' + Sj;
-                DataSet HyCk = AccessSl.AccessGeneral("select * from MemberUser where MemberUser_Card='" + str + "'", "MemberUser");
+                DataSet HyCk = AccessSl.AccessGeneral("select * from MemberUser where MemberUser_Card=?", "MemberUser", str);
                 string Hykh = HyCk.Tables["MemberUser"].Rows[0]["MemberUser_Card"].ToString();
                 string Hyxm = HyCk.Tables["MemberUser"].Rows[0]["MemberUser_Name"].ToString();
                 string Hysj = HyCk.Tables["MemberUser"].Rows[0]["MemberUser_Mobile"].ToString();
-                string Hydj = AccessSl.AccessGeneral("select MemberUser_Lv from MemberUser where MemberUser_Card='" + Hykh + "'", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();//会员等级
+                string Hydj = AccessSl.AccessGeneral("select MemberUser_Lv from MemberUser where MemberUser_Card=?", "MemberUser", Hykh).Tables["MemberUser"].Rows[0][0].ToString();//会员等级
                 double Cjr = Convert.ToDouble(Jer);
                 
                 if (lx == "现金消费")  //会员无卡消费
                 {
-                    AccessSl.AccessGeneral("insert into HyXfSource(HyXfSource_Type,HyXfSource_way,HyXfSource_Discount,HyXfSource_Ysmoney,HyXfSource_Integral,HyXfSource_Card,HyXfSource_DateTime,HyXfSource_Employee, HyXfSource_admin,HyXfSource_Bz,HyXfSource_Ddh,HyXfSource_YH,HyXfSource_YE,HyXfSource_Name,HyXfSource_SJ)\r\n                    values('现金消费','无卡','" + Hydj + "'," + Convert.ToDouble(Hyje) + ",0,'" + Hykh + "','" + xsj + "','" + YgId + "','" + UserName + "','" + Bz + "','" + DdBh + "','" + CzSjJr + "','无','" + Bnam + "','" + SJX + "')", "HyXfSource");
+                    AccessSl.AccessGeneral("insert into HyXfSource(HyXfSource_Type,HyXfSource_way,HyXfSource_Discount,HyXfSource_Ysmoney,HyXfSource_Integral,HyXfSource_Card,HyXfSource_DateTime,HyXfSource_Employee, HyXfSource_admin,HyXfSource_Bz,HyXfSource_Ddh,HyXfSource_YH,HyXfSource_YE,HyXfSource_Name,HyXfSource_SJ)\r\n                    values('现金消费','无卡',?,?,0,?,?,?,?,?,?,?,'无',?,?)", "HyXfSource", Hydj, Convert.ToDouble(Hyje), Hykh, xsj, YgId, UserName, Bz, DdBh, CzSjJr, Bnam, SJX);
                 }
 
 
                 if (lx == "普通消费")  //会员普通消费
                 {
-                    AccessSl.AccessGeneral("insert into HyXfSource(HyXfSource_Type,HyXfSource_way,HyXfSource_Discount,HyXfSource_Ysmoney,HyXfSource_Integral,HyXfSource_Card,HyXfSource_DateTime,HyXfSource_Employee, HyXfSource_admin,HyXfSource_Bz,HyXfSource_Ddh,HyXfSource_YH,HyXfSource_YE,HyXfSource_Name,HyXfSource_SJ)\r\n                    values('普通消费','会员卡','" + Hydj + "'," + Convert.ToDouble(Hyje) + ",0,'" + Hykh + "','" + xsj + "','" + YgId + "','" + UserName + "','" + Bz + "','" + DdBh + "','" + CzSjJr + "','" + YE + "元','" + Bnam + "','" + SJX + "')", "HyXfSource");
+                    AccessSl.AccessGeneral("insert into HyXfSource(HyXfSource_Type,HyXfSource_way,HyXfSource_Discount,HyXfSource_Ysmoney,HyXfSource_Integral,HyXfSource_Card,HyXfSource_DateTime,HyXfSource_Employee, HyXfSource_admin,HyXfSource_Bz,HyXfSource_Ddh,HyXfSource_YH,HyXfSource_YE,HyXfSource_Name,HyXfSource_SJ)\r\n                    values('普通消费','会员卡',?,?,0,?,?,?,?,?,?,?,?,?,?)", "HyXfSource", Hydj, Convert.ToDouble(Hyje), Hykh, xsj, YgId, UserName, Bz, DdBh, CzSjJr, YE + "元", Bnam, SJX);
                 }
 
 
                 if (lx == "商品消费")  //会员商品消费
                 {
-                    AccessSl.AccessGeneral("insert into HyXfSource(HyXfSource_Type,HyXfSource_way,HyXfSource_Discount,HyXfSource_Ysmoney,HyXfSource_Integral,HyXfSource_Card,HyXfSource_DateTime,HyXfSource_Employee, HyXfSource_admin,HyXfSource_Bz,HyXfSource_Ddh,HyXfSource_YH,HyXfSource_YE,HyXfSource_Name,HyXfSource_SJ)\r\n                    values('商品消费','会员卡','" + Hydj + "'," + Convert.ToDouble(Hyje) + ",0,'" + Hykh + "','" + xsj + "','" + YgId + "','" + UserName + "','" + Bz + "','" + DdBh + "','" + CzSjJr + "','" + YE + "元','" + Bnam + "','" + SJX + "')", "HyXfSource");
+                    AccessSl.AccessGeneral("insert into HyXfSource(HyXfSource_Type,HyXfSource_way,HyXfSource_Discount,HyXfSource_Ysmoney,HyXfSource_Integral,HyXfSource_Card,HyXfSource_DateTime,HyXfSource_Employee, HyXfSource_admin,HyXfSource_Bz,HyXfSource_Ddh,HyXfSource_YH,HyXfSource_YE,HyXfSource_Name,HyXfSource_SJ)\r\n                    values('商品消费','会员卡',?,?,0,?,?,?,?,?,?,?,?,?,?)", "HyXfSource", Hydj, Convert.ToDouble(Hyje), Hykh, xsj, YgId, UserName, Bz, DdBh, CzSjJr, YE + "元", Bnam, SJX);
                     DataSet DataSpxf;
                     DataSpxf = AccessSl.AccessGeneral("select Sp_bm,Sp_name,Sp_lb,SP_lx,SP_jj,SP_sum,SP_jehj from  Lsjh", "Lsjh");
                     for (int Lsjh = 0; Lsjh < DataSpxf.Tables["Lsjh"].Rows.Count; Lsjh++)
                     {
-                        AccessSl.AccessGeneral("insert into HyXfSourceFs(HyXfSourceFs_Ddh,HyXfSourceFs_Bh,HyXfSourceFs_Name,HyXfSourceFs_Sum,HyXfSourceFs_Dj,HyXfSourceFs_Jf,HyXfSourceFs_Zj)\r\n                        values('" + DdBh + "','" + DataSpxf.Tables["Lsjh"].Rows[Lsjh]["Sp_bm"].ToString() + "','" + DataSpxf.Tables["Lsjh"].Rows[Lsjh]["Sp_name"].ToString() + "'," + Convert.ToInt32(DataSpxf.Tables["Lsjh"].Rows[Lsjh]["SP_sum"].ToString()) + "," + Convert.ToDouble(DataSpxf.Tables["Lsjh"].Rows[Lsjh]["SP_jj"].ToString()) + ",0," + Convert.ToDouble(DataSpxf.Tables["Lsjh"].Rows[Lsjh]["SP_jehj"].ToString()) + ")", "HyXfSourceFs");
+                        AccessSl.AccessGeneral("insert into HyXfSourceFs(HyXfSourceFs_Ddh,HyXfSourceFs_Bh,HyXfSourceFs_Name,HyXfSourceFs_Sum,HyXfSourceFs_Dj,HyXfSourceFs_Jf,HyXfSourceFs_Zj)\r\n                        values(?,?,?,?,?,0,?)", "HyXfSourceFs", DdBh, DataSpxf.Tables["Lsjh"].Rows[Lsjh]["Sp_bm"].ToString(), DataSpxf.Tables["Lsjh"].Rows[Lsjh]["Sp_name"].ToString(), Convert.ToInt32(DataSpxf.Tables["Lsjh"].Rows[Lsjh]["SP_sum"].ToString()), Convert.ToDouble(DataSpxf.Tables["Lsjh"].Rows[Lsjh]["SP_jj"].ToString()), Convert.ToDouble(DataSpxf.Tables["Lsjh"].Rows[Lsjh]["SP_jehj"].ToString()));
                     }
 
                 }
 
                 if (lx == "计次商品消费")  //会员计次商品消费
                 {
-                    AccessSl.AccessGeneral("insert into HyXfSource(HyXfSource_Type,HyXfSource_way,HyXfSource_Discount,HyXfSource_Ysmoney,HyXfSource_Integral,HyXfSource_Card,HyXfSource_DateTime,HyXfSource_Employee, HyXfSource_admin,HyXfSource_Bz,HyXfSource_Ddh,HyXfSource_YH,HyXfSource_YE,HyXfSource_Name,HyXfSource_SJ)\r\n                    values('计次商品消费','会员卡','" + Hydj + "'," + Convert.ToDouble(Hyje) + ",0,'" + Hykh + "','" + xsj + "','" + YgId + "','" + UserName + "','" + Bz + "','" + DdBh + "','" + CzSjJr + "','" + YE + "元','" + Bnam + "','" + SJX + "')", "HyXfSource");
+                    AccessSl.AccessGeneral("insert into HyXfSource(HyXfSource_Type,HyXfSource_way,HyXfSource_Discount,HyXfSource_Ysmoney,HyXfSource_Integral,HyXfSource_Card,HyXfSource_DateTime,HyXfSource_Employee, HyXfSource_admin,HyXfSource_Bz,HyXfSource_Ddh,HyXfSource_YH,HyXfSource_YE,HyXfSource_Name,HyXfSource_SJ)\r\n                    values('计次商品消费','会员卡',?,?,0,?,?,?,?,?,?,?,?,?,?)", "HyXfSource", Hydj, Convert.ToDouble(Hyje), Hykh, xsj, YgId, UserName, Bz, DdBh, CzSjJr, YE + "元", Bnam, SJX);
                     DataSet DataSpxf;
                     DataSpxf = AccessSl.AccessGeneral("select Sp_bm,Sp_name,Sp_lb,SP_lx,SP_jj,SP_sum,SP_jehj from  Lsjh", "Lsjh");
                     for (int Lsjh = 0; Lsjh < DataSpxf.Tables["Lsjh"].Rows.Count; Lsjh++)
                     {
-                        AccessSl.AccessGeneral("insert into HyXfSourceFs(HyXfSourceFs_Ddh,HyXfSourceFs_Bh,HyXfSourceFs_Name,HyXfSourceFs_Sum,HyXfSourceFs_Dj,HyXfSourceFs_Jf,HyXfSourceFs_Zj)\r\n                        values('" + DdBh + "','" + DataSpxf.Tables["Lsjh"].Rows[Lsjh]["Sp_bm"].ToString() + "','" + DataSpxf.Tables["Lsjh"].Rows[Lsjh]["Sp_name"].ToString() + "'," + Convert.ToInt32(DataSpxf.Tables["Lsjh"].Rows[Lsjh]["SP_sum"].ToString()) + "," + Convert.ToDouble(DataSpxf.Tables["Lsjh"].Rows[Lsjh]["SP_jj"].ToString()) + ",0," + Convert.ToDouble(DataSpxf.Tables["Lsjh"].Rows[Lsjh]["SP_jehj"].ToString()) + ")", "HyXfSourceFs");
+                        AccessSl.AccessGeneral("insert into HyXfSourceFs(HyXfSourceFs_Ddh,HyXfSourceFs_Bh,HyXfSourceFs_Name,HyXfSourceFs_Sum,HyXfSourceFs_Dj,HyXfSourceFs_Jf,HyXfSourceFs_Zj)\r\n                        values(?,?,?,?,?,0,?)", "HyXfSourceFs", DdBh, DataSpxf.Tables["Lsjh"].Rows[Lsjh]["Sp_bm"].ToString(), DataSpxf.Tables["Lsjh"].Rows[Lsjh]["Sp_name"].ToString(), Convert.ToInt32(DataSpxf.Tables["Lsjh"].Rows[Lsjh]["SP_sum"].ToString()), Convert.ToDouble(DataSpxf.Tables["Lsjh"].Rows[Lsjh]["SP_jj"].ToString()), Convert.ToDouble(DataSpxf.Tables["Lsjh"].Rows[Lsjh]["SP_jehj"].ToString()));
                     }
 
                 }
 
                 if (lx == "积分商品消费")  //会员积分商品消费
                 {
-                    AccessSl.AccessGeneral("insert into HyXfSource(HyXfSource_Type,HyXfSource_way,HyXfSource_Discount,HyXfSource_Ysmoney,HyXfSource_Integral,HyXfSource_Card,HyXfSource_DateTime,HyXfSource_Employee, HyXfSource_admin,HyXfSource_Bz,HyXfSource_Ddh,HyXfSource_YH,HyXfSource_YE,HyXfSource_Name,HyXfSource_SJ)\r\n                    values('积分商品消费','会员卡','" + Hydj + "',0.0," + Convert.ToInt32(Hyje) + ",'" + Hykh + "','" + xsj + "','" + YgId + "','" + UserName + "','" + Bz + "','" + DdBh + "','" + CzSjJr + "','" + YE + "分','" + Bnam + "','" + SJX + "')", "HyXfSource");//会员积分消费
+                    AccessSl.AccessGeneral("insert into HyXfSource(HyXfSource_Type,HyXfSource_way,HyXfSource_Discount,HyXfSource_Ysmoney,HyXfSource_Integral,HyXfSource_Card,HyXfSource_DateTime,HyXfSource_Employee, HyXfSource_admin,HyXfSource_Bz,HyXfSource_Ddh,HyXfSource_YH,HyXfSource_YE,HyXfSource_Name,HyXfSource_SJ)\r\n                    values('积分商品消费','会员卡',?,0.0,?,?,?,?,?,?,?,?,?,?,?)", "HyXfSource", Hydj, Convert.ToInt32(Hyje), Hykh, xsj, YgId, UserName, Bz, DdBh, CzSjJr, YE + "分", Bnam, SJX);//会员积分消费
 
                     DataSet DataSpxf;
                     DataSpxf = AccessSl.AccessGeneral("select Sp_bm,Sp_name,Sp_lb,SP_lx,SP_jj,SP_sum,SP_jehj from  Lsjh", "Lsjh");
@@ -162,16 +157,16 @@ namespace HRManagerSystem
                         {
                             Jf = "0";
                         }
-                        AccessSl.AccessGeneral("insert into HyXfSourceFs(HyXfSourceFs_Ddh,HyXfSourceFs_Bh,HyXfSourceFs_Name,HyXfSourceFs_Sum,HyXfSourceFs_Dj,HyXfSourceFs_Jf,HyXfSourceFs_Zj)\r\n                        values('" + DdBh + "','" + DataSpxf.Tables["Lsjh"].Rows[Lsjh]["Sp_bm"].ToString() + "','" + DataSpxf.Tables["Lsjh"].Rows[Lsjh]["Sp_name"].ToString() + "'," + Convert.ToInt32(DataSpxf.Tables["Lsjh"].Rows[Lsjh]["SP_sum"].ToString()) + "," + Convert.ToDouble(DataSpxf.Tables["Lsjh"].Rows[Lsjh]["SP_jj"].ToString()) + "," + Convert.ToInt32(Jf) + ",'0.0')", "HyXfSourceFs");
+                        AccessSl.AccessGeneral("insert into HyXfSourceFs(HyXfSourceFs_Ddh,HyXfSourceFs_Bh,HyXfSourceFs_Name,HyXfSourceFs_Sum,HyXfSourceFs_Dj,HyXfSourceFs_Jf,HyXfSourceFs_Zj)\r\n                        values(?,?,?,?,?,?,'0.0')", "HyXfSourceFs", DdBh, DataSpxf.Tables["Lsjh"].Rows[Lsjh]["Sp_bm"].ToString(), DataSpxf.Tables["Lsjh"].Rows[Lsjh]["Sp_name"].ToString(), Convert.ToInt32(DataSpxf.Tables["Lsjh"].Rows[Lsjh]["SP_sum"].ToString()), Convert.ToDouble(DataSpxf.Tables["Lsjh"].Rows[Lsjh]["SP_jj"].ToString()), Convert.ToInt32(Jf));
                     }
 
                 }
 
             }
 
-            catch (Exception f)
+            catch (Exception)
             {
-                MessageBox.Show(f.Message.ToString());
+                throw;
             }
 
         }
@@ -181,7 +176,7 @@ namespace HRManagerSystem
         public string HyYe(int i)  //账户余额查询
         {
 
-            DataSet HyYe = AccessSl.AccessGeneral("select * from MemberUser where  MemberUser_Card='" + str + "'", "MemberUser");
+            DataSet HyYe = AccessSl.AccessGeneral("select * from MemberUser where  MemberUser_Card=?", "MemberUser", str);
             if (i == 0)//储值
             {
                 Zhyr = HyYe.Tables["MemberUser"].Rows[0]["MemberUser_Balance"].ToString();
@@ -216,8 +211,8 @@ namespace HRManagerSystem
                     Sj = DateTime.Parse(Sj).ToString("HH:mm:ss");
                     string xsj = sx + ' ' + Sj;
 
-                    DataSet Yg = AccessSl.AccessGeneral("select * from Employee where Employee_Id_Gh='" + Gh + "'", "Employee");
-                    DataSet Hy = AccessSl.AccessGeneral("select * from MemberUser where MemberUser_Card='" + HyCh + "'", "MemberUser");
+                    DataSet Yg = AccessSl.AccessGeneral("select * from Employee where Employee_Id_Gh=?", "Employee", Gh);
+                    DataSet Hy = AccessSl.AccessGeneral("select * from MemberUser where MemberUser_Card=?", "MemberUser", HyCh);
 
 
                     if (Fs == "充值提成") { SjJr = Yg.Tables["Employee"].Rows[0]["Employee_Id_Bl1"].ToString(); }
@@ -239,7 +234,7 @@ namespace HRManagerSystem
                     string Hgka = Hy.Tables["MemberUser"].Rows[0]["MemberUser_Card"].ToString();
                     string Hysj = Hy.Tables["MemberUser"].Rows[0]["MemberUser_Mobile"].ToString();
 
-                    AccessSl.AccessOperation("insert into Jl_Yg(Jl_Yg_Gh,Jl_Yg_Name,Jl_Yg_Bh,Jl_Yg_Bname,Jl_Yg_Hzname,Jl_Yg_Hzname_Money,Jl_Yg_DateIset,Jl_Yg_HyNname,Jl_Yg_HyCrad,Jl_Yg_HyDh) values\r\n               ('" + Gh1 + "','" + Xm + "','" + Bh + "','" + Bm1 + "','" + Fs + "'," + Convert.ToDouble(HzJe) + ",'" + xsj + "','" + Hyxm + "','" + Hgka + "','" + Hysj + "')", "Jl_Yg");
+                    AccessSl.AccessOperation("insert into Jl_Yg(Jl_Yg_Gh,Jl_Yg_Name,Jl_Yg_Bh,Jl_Yg_Bname,Jl_Yg_Hzname,Jl_Yg_Hzname_Money,Jl_Yg_DateIset,Jl_Yg_HyNname,Jl_Yg_HyCrad,Jl_Yg_HyDh) values\r\n               (?,?,?,?,?,?,?,?,?,?)", "Jl_Yg", Gh1, Xm, Bh, Bm1, Fs, Convert.ToDouble(HzJe), xsj, Hyxm, Hgka, Hysj);
 
                     Bm = "OK";
                 }
@@ -263,6 +258,13 @@ namespace HRManagerSystem
                 return;
             }
 
+            //充值、扣款和从卡里付款的消费，只对正常且未过期的会员卡
+            if ((lx == "0" || lx == "1" || lx == "2" || lx == "6" || XFFS != "现金") && !AccessSl.AccessIfData("select * from MemberUser where MemberUser_State='正常' and MemberUser_Yxq>#" + DateTime.Now.ToShortDateString() + "# and MemberUser_Card=?", "MemberUser", str))
+            {
+                MessageBox.Show("会员卡不是正常状态或已过期");
+                return;
+            }
+
             #region ----会员-----会员充值(储值)---
 
             if (lx == "0")
@@ -276,7 +278,7 @@ namespace HRManagerSystem
                     }
                     #region 11
                     AccessSl.AccessGeneral("update MemberUser set \r\n                           MemberUser_Balance=MemberUser_Balance+"
-                + Convert.ToDouble(Jer) + "  where MemberUser_State='正常' and MemberUser_Yxq>#" + DateTime.Now.ToShortDateString() + "#  and MemberUser_Card='" + str + "'", "MemberUser");
+                + "?  where MemberUser_State='正常' and MemberUser_Yxq>#" + DateTime.Now.ToShortDateString() + "#  and MemberUser_Card=?", "MemberUser", Convert.ToDouble(Jer), str);
                     #endregion
 
                     IsetCzJl(Convert.ToDouble(Jer), "充值");
@@ -287,8 +289,7 @@ namespace HRManagerSystem
                     Sj = DateTime.Parse(Sj).ToString("HH:mm:ss");
                     string xsj = sx + ' ' + Sj;
 
-                    AccessSl.AccessOperation("insert into Journal(Journal_Name,Journal_Text,Journal_Date) values('"
-                        + UserName + "','会员充值','" + xsj + "')", " Journal");
+                    AccessSl.AccessOperation("insert into Journal(Journal_Name,Journal_Text,Journal_Date) values(?,'会员充值',?)", " Journal", UserName, xsj);
 
                     MessageBox.Show("会员充值成功！ 本次冲值金额:" + Jer + "元,充值后余额:" + Hyy.ToString());
 
@@ -321,7 +322,7 @@ namespace HRManagerSystem
                     #region 11
 
                     AccessSl.AccessGeneral(@"update MemberUser set 
-                           MemberUser_Integral=MemberUser_Integral+" + Jer + " where MemberUser_State='正常' and MemberUser_Yxq>#" + DateTime.Now.ToShortDateString() + "#  and MemberUser_Card='" + str + "'", "MemberUser");
+                           MemberUser_Integral=MemberUser_Integral+? where MemberUser_State='正常' and MemberUser_Yxq>#" + DateTime.Now.ToShortDateString() + "#  and MemberUser_Card=?", "MemberUser", Convert.ToDouble(Jer), str);
 
                     #endregion
 
@@ -333,8 +334,7 @@ namespace HRManagerSystem
                     Sj = DateTime.Parse(Sj).ToString("HH:mm:ss");
                     string xsj = sx + ' ' + Sj;
 
-                    AccessSl.AccessOperation("insert into Journal(Journal_Name,Journal_Text,Journal_Date) values('"
-                        + UserName + "','积分充值','" + xsj + "')", " Journal");
+                    AccessSl.AccessOperation("insert into Journal(Journal_Name,Journal_Text,Journal_Date) values(?,'积分充值',?)", " Journal", UserName, xsj);
 
                     MessageBox.Show("会员充值成功！ 本次冲值积分:" + Jer + "分,充值后积分余额:" + Hyjf.ToString());
 
@@ -362,7 +362,7 @@ namespace HRManagerSystem
                 {
                     #region 11
                     AccessSl.AccessGeneral(@"update MemberUser set 
-                           MemberUser_Balance=MemberUser_Balance-" + Jer + " where MemberUser_State='正常' and MemberUser_Yxq>#" + DateTime.Now.ToShortDateString() + "#  and MemberUser_Card='" + str + "'", "MemberUser");
+                           MemberUser_Balance=MemberUser_Balance-? where MemberUser_State='正常' and MemberUser_Yxq>#" + DateTime.Now.ToShortDateString() + "#  and MemberUser_Card=?", "MemberUser", Convert.ToDouble(Jer), str);
 
                     #endregion
 
@@ -374,8 +374,7 @@ namespace HRManagerSystem
                     Sj = DateTime.Parse(Sj).ToString("HH:mm:ss");
                     string xsj = sx + ' ' + Sj;
 
-                    AccessSl.AccessOperation("insert into Journal(Journal_Name,Journal_Text,Journal_Date) values('"
-                        + UserName + "','会员扣款','" + xsj + "')", " Journal");
+                    AccessSl.AccessOperation("insert into Journal(Journal_Name,Journal_Text,Journal_Date) values(?,'会员扣款',?)", " Journal", UserName, xsj);
 
                     MessageBox.Show("会员扣款成功！ 本次扣款金额:" + Jer + "元,扣款后余额:" + Hyy.ToString());
 
@@ -395,7 +394,7 @@ namespace HRManagerSystem
 
             #region ----消费类型---现金消费，储值消费
 
-            if (AccessSl.AccessIfData("select * from MemberUser where MemberUser_Card='" + str + "' and MemberUser_State='正常' and MemberUser_Cardpw='" + SqlText(textBox15.Text.Trim()) + "'", "MemberUser"))
+            if (AccessSl.AccessIfData("select * from MemberUser where MemberUser_Card=? and MemberUser_State='正常' and MemberUser_Cardpw=?", "MemberUser", str, textBox15.Text.Trim()))
             {
                 try
                 {
@@ -419,9 +418,9 @@ namespace HRManagerSystem
                         if (XFFS == "现金")
                         {
 
-                            string Hyye = AccessSl.AccessGeneral("select MemberUser_Balance from MemberUser where MemberUser_Card='" + str + "' ", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
-                            string Hyxm = AccessSl.AccessGeneral("select MemberUser_Name from MemberUser where MemberUser_Card='" + str + "'", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
-                            string Hysj = AccessSl.AccessGeneral("select MemberUser_Mobile from MemberUser where MemberUser_Card='" + str + "'", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
+                            string Hyye = AccessSl.AccessGeneral("select MemberUser_Balance from MemberUser where MemberUser_Card=? ", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
+                            string Hyxm = AccessSl.AccessGeneral("select MemberUser_Name from MemberUser where MemberUser_Card=?", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
+                            string Hysj = AccessSl.AccessGeneral("select MemberUser_Mobile from MemberUser where MemberUser_Card=?", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
 
                             XfCzJl(Convert.ToDouble(Jer), "现金消费", Hyye, Hyxm, Hysj);
                             double Hyy = Convert.ToDouble(HyYe(0));
@@ -431,8 +430,7 @@ namespace HRManagerSystem
                             Sj = DateTime.Parse(Sj).ToString("HH:mm:ss");
                             string xsj = sx + ' ' + Sj;
 
-                            AccessSl.AccessOperation("insert into Journal(Journal_Name,Journal_Text,Journal_Date) values('"
-                                + UserName + "','现金消费','" + xsj + "')", " Journal");
+                            AccessSl.AccessOperation("insert into Journal(Journal_Name,Journal_Text,Journal_Date) values(?,'现金消费',?)", " Journal", UserName, xsj);
 
                             MessageBox.Show("会员消费成功！ 本次扣款金额:" + Jer + "元");
 
@@ -442,15 +440,21 @@ namespace HRManagerSystem
                         }
                         else
                         {
+                            string Hye = HyYe(0);
+                            if (Convert.ToDouble(Hye) < Convert.ToDouble(Jer))
+                            {
+                                MessageBox.Show("账户余额不足! 当前账户余额为:" + Hye + "元");
+                                return;
+                            }
                             #region 11
                             AccessSl.AccessGeneral(@"update MemberUser set 
-                           MemberUser_Balance=MemberUser_Balance-" + Jer + " where MemberUser_State='正常' and MemberUser_Yxq>#" + DateTime.Now.ToShortDateString() + "#  and MemberUser_Card='" + str + "'", "MemberUser");
+                           MemberUser_Balance=MemberUser_Balance-? where MemberUser_State='正常' and MemberUser_Yxq>#" + DateTime.Now.ToShortDateString() + "#  and MemberUser_Card=?", "MemberUser", Convert.ToDouble(Jer), str);
 
                             #endregion
 
-                            string Hyye = AccessSl.AccessGeneral("select MemberUser_Balance from MemberUser where MemberUser_Card='" + str + "' ", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
-                            string Hyxm = AccessSl.AccessGeneral("select MemberUser_Name from MemberUser where MemberUser_Card='" + str + "'", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
-                            string Hysj = AccessSl.AccessGeneral("select MemberUser_Mobile from MemberUser where MemberUser_Card='" + str + "'", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
+                            string Hyye = AccessSl.AccessGeneral("select MemberUser_Balance from MemberUser where MemberUser_Card=? ", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
+                            string Hyxm = AccessSl.AccessGeneral("select MemberUser_Name from MemberUser where MemberUser_Card=?", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
+                            string Hysj = AccessSl.AccessGeneral("select MemberUser_Mobile from MemberUser where MemberUser_Card=?", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
                             XfCzJl(Convert.ToDouble(Jer), "普通消费", Hyye, Hyxm, Hysj);
 
                             double Hyy = Convert.ToDouble(HyYe(0));
@@ -459,8 +463,7 @@ namespace HRManagerSystem
                             Sj = DateTime.Parse(Sj).ToString("HH:mm:ss");
                             string xsj = sx + ' ' + Sj;
 
-                            AccessSl.AccessOperation("insert into Journal(Journal_Name,Journal_Text,Journal_Date) values('"
-                                + UserName + "','普通消费','" + xsj + "')", " Journal");
+                            AccessSl.AccessOperation("insert into Journal(Journal_Name,Journal_Text,Journal_Date) values(?,'普通消费',?)", " Journal", UserName, xsj);
 
                             MessageBox.Show("会员消费成功！ 本次扣款金额:" + Jer + "元,扣款后余额:" + Hyy.ToString());
 
@@ -487,16 +490,16 @@ namespace HRManagerSystem
                             #region 11.1
 
 
-                            string Hyye = AccessSl.AccessGeneral("select MemberUser_Balance from MemberUser where MemberUser_Card='" + str + "'", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
-                            string Hyxm = AccessSl.AccessGeneral("select MemberUser_Name from MemberUser where MemberUser_Card='" + str + "'", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
-                            string Hysj = AccessSl.AccessGeneral("select MemberUser_Mobile from MemberUser where MemberUser_Card='" + str + "'", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
+                            string Hyye = AccessSl.AccessGeneral("select MemberUser_Balance from MemberUser where MemberUser_Card=?", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
+                            string Hyxm = AccessSl.AccessGeneral("select MemberUser_Name from MemberUser where MemberUser_Card=?", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
+                            string Hysj = AccessSl.AccessGeneral("select MemberUser_Mobile from MemberUser where MemberUser_Card=?", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
 
 
                             DataSet MxBx = AccessSl.AccessGeneral("select * from Lsjh", "Lsjh");
 
                             for (int LiMx = 0; LiMx < MxBx.Tables["Lsjh"].Rows.Count; LiMx++)
                             {
-                                AccessSl.AccessOperation("update Commodity set Commodity_Sum=Commodity_Sum-" + Convert.ToInt32(MxBx.Tables["Lsjh"].Rows[LiMx]["SP_sum"].ToString()) + " where Commodity_Bma='" + MxBx.Tables["Lsjh"].Rows[LiMx]["Sp_bm"].ToString() + "'", " Commodity");
+                                AccessSl.AccessOperation("update Commodity set Commodity_Sum=Commodity_Sum-? where Commodity_Bma=?", " Commodity", Convert.ToInt32(MxBx.Tables["Lsjh"].Rows[LiMx]["SP_sum"].ToString()), MxBx.Tables["Lsjh"].Rows[LiMx]["Sp_bm"].ToString());
                             }
 
                             #endregion
@@ -510,8 +513,7 @@ namespace HRManagerSystem
                             Sj = DateTime.Parse(Sj).ToString("HH:mm:ss");
                             string xsj = sx + ' ' + Sj;
 
-                            AccessSl.AccessOperation("insert into Journal(Journal_Name,Journal_Text,Journal_Date) values('"
-                                + UserName + "','现金消费','" + xsj + "')", " Journal");
+                            AccessSl.AccessOperation("insert into Journal(Journal_Name,Journal_Text,Journal_Date) values(?,'现金消费',?)", " Journal", UserName, xsj);
 
                             MessageBox.Show("会员消费成功！ 本次扣款金额:" + Jer + "元");
 
@@ -526,24 +528,24 @@ namespace HRManagerSystem
                         else
                         {
                             #region 11
-                            string Hye = AccessSl.AccessGeneral("select MemberUser_Balance from MemberUser where MemberUser_Card='" + str + "'", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
-                            if (Convert.ToDouble(Hye) > Convert.ToDouble(Jer))
+                            string Hye = AccessSl.AccessGeneral("select MemberUser_Balance from MemberUser where MemberUser_Card=?", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
+                            if (Convert.ToDouble(Hye) >= Convert.ToDouble(Jer))
                             {
 
                                 AccessSl.AccessGeneral(@"update MemberUser set 
-                           MemberUser_Balance=MemberUser_Balance-" + Jer + " where MemberUser_State='正常' and MemberUser_Yxq>#" + DateTime.Now.ToShortDateString() + "#  and MemberUser_Card='" + str + "'", "MemberUser");
+                           MemberUser_Balance=MemberUser_Balance-? where MemberUser_State='正常' and MemberUser_Yxq>#" + DateTime.Now.ToShortDateString() + "#  and MemberUser_Card=?", "MemberUser", Convert.ToDouble(Jer), str);
 
                                 #endregion
 
-                                string Hyye = AccessSl.AccessGeneral("select MemberUser_Balance from MemberUser where MemberUser_Card='" + str + "' ", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
-                                string Hyxm = AccessSl.AccessGeneral("select MemberUser_Name from MemberUser where MemberUser_Card='" + str + "'", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
-                                string Hysj = AccessSl.AccessGeneral("select MemberUser_Mobile from MemberUser where MemberUser_Card='" + str + "'", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
+                                string Hyye = AccessSl.AccessGeneral("select MemberUser_Balance from MemberUser where MemberUser_Card=? ", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
+                                string Hyxm = AccessSl.AccessGeneral("select MemberUser_Name from MemberUser where MemberUser_Card=?", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
+                                string Hysj = AccessSl.AccessGeneral("select MemberUser_Mobile from MemberUser where MemberUser_Card=?", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
 
                                 DataSet MxBx = AccessSl.AccessGeneral("select * from Lsjh", "Lsjh");
 
                                 for (int LiMx = 0; LiMx < MxBx.Tables["Lsjh"].Rows.Count; LiMx++)
                                 {
-                                    AccessSl.AccessOperation("update Commodity set Commodity_Sum=Commodity_Sum-" + Convert.ToInt32(MxBx.Tables["Lsjh"].Rows[LiMx]["SP_sum"].ToString()) + " where Commodity_Bma='" + MxBx.Tables["Lsjh"].Rows[LiMx]["Sp_bm"].ToString() + "'", " Commodity");
+                                    AccessSl.AccessOperation("update Commodity set Commodity_Sum=Commodity_Sum-? where Commodity_Bma=?", " Commodity", Convert.ToInt32(MxBx.Tables["Lsjh"].Rows[LiMx]["SP_sum"].ToString()), MxBx.Tables["Lsjh"].Rows[LiMx]["Sp_bm"].ToString());
                                 }
 
 
@@ -555,8 +557,7 @@ namespace HRManagerSystem
                                 Sj = DateTime.Parse(Sj).ToString("HH:mm:ss");
                                 string xsj = sx + ' ' + Sj;
 
-                                AccessSl.AccessOperation("insert into Journal(Journal_Name,Journal_Text,Journal_Date) values('"
-                                    + UserName + "','商品消费','" + xsj + "')", " Journal");
+                                AccessSl.AccessOperation("insert into Journal(Journal_Name,Journal_Text,Journal_Date) values(?,'商品消费',?)", " Journal", UserName, xsj);
 
                                 MessageBox.Show("会员消费成功！ 本次扣款金额:" + Jer + "元,扣款后余额:" + Hyy.ToString());
 
@@ -590,16 +591,16 @@ namespace HRManagerSystem
                         {
                             #region 11.2
 
-                            string Hyye = AccessSl.AccessGeneral("select MemberUser_Balance from MemberUser where MemberUser_Card='" + str + "' ", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
-                            string Hyxm = AccessSl.AccessGeneral("select MemberUser_Name from MemberUser where MemberUser_Card='" + str + "'", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
-                            string Hysj = AccessSl.AccessGeneral("select MemberUser_Mobile from MemberUser where MemberUser_Card='" + str + "'", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
+                            string Hyye = AccessSl.AccessGeneral("select MemberUser_Balance from MemberUser where MemberUser_Card=? ", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
+                            string Hyxm = AccessSl.AccessGeneral("select MemberUser_Name from MemberUser where MemberUser_Card=?", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
+                            string Hysj = AccessSl.AccessGeneral("select MemberUser_Mobile from MemberUser where MemberUser_Card=?", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
 
 
                             DataSet MxBx = AccessSl.AccessGeneral("select * from Lsjh", "Lsjh");
 
                             for (int LiMx = 0; LiMx < MxBx.Tables["Lsjh"].Rows.Count; LiMx++)
                             {
-                                AccessSl.AccessOperation("update Commodity set Commodity_Sum=Commodity_Sum-" + Convert.ToInt32(MxBx.Tables["Lsjh"].Rows[LiMx]["SP_sum"].ToString()) + " where Commodity_Bma='" + MxBx.Tables["Lsjh"].Rows[LiMx]["Sp_bm"].ToString() + "'", " Commodity");
+                                AccessSl.AccessOperation("update Commodity set Commodity_Sum=Commodity_Sum-? where Commodity_Bma=?", " Commodity", Convert.ToInt32(MxBx.Tables["Lsjh"].Rows[LiMx]["SP_sum"].ToString()), MxBx.Tables["Lsjh"].Rows[LiMx]["Sp_bm"].ToString());
                             }
                             #endregion
 
@@ -610,8 +611,7 @@ namespace HRManagerSystem
                             Sj = DateTime.Parse(Sj).ToString("HH:mm:ss");
                             string xsj = sx + ' ' + Sj;
 
-                            AccessSl.AccessOperation("insert into Journal(Journal_Name,Journal_Text,Journal_Date) values('"
-                                + UserName + "','现金消费','" + xsj + "')", " Journal");
+                            AccessSl.AccessOperation("insert into Journal(Journal_Name,Journal_Text,Journal_Date) values(?,'现金消费',?)", " Journal", UserName, xsj);
 
                             MessageBox.Show("会员消费成功！ 本次扣款金额:" + Jer + "元");
 
@@ -626,25 +626,25 @@ namespace HRManagerSystem
                         else
                         {
                             #region 11
-                            string Hye = AccessSl.AccessGeneral("select MemberUser_Balance from MemberUser where MemberUser_Card='" + str + "'", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
-                            if (Convert.ToDouble(Hye) > Convert.ToDouble(Jer))
+                            string Hye = AccessSl.AccessGeneral("select MemberUser_Balance from MemberUser where MemberUser_Card=?", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
+                            if (Convert.ToDouble(Hye) >= Convert.ToDouble(Jer))
                             {
                                 AccessSl.AccessGeneral(@"update MemberUser set 
-                           MemberUser_Balance=MemberUser_Balance-" + Jer + " where MemberUser_State='正常' and MemberUser_Yxq>#" + DateTime.Now.ToShortDateString() + "#  and MemberUser_Card='" + str + "'", "MemberUser");
+                           MemberUser_Balance=MemberUser_Balance-? where MemberUser_State='正常' and MemberUser_Yxq>#" + DateTime.Now.ToShortDateString() + "#  and MemberUser_Card=?", "MemberUser", Convert.ToDouble(Jer), str);
 
 
 
                                 #endregion
 
-                                string Hyye = AccessSl.AccessGeneral("select MemberUser_Balance from MemberUser where MemberUser_Card='" + str + "' ", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
-                                string Hyxm = AccessSl.AccessGeneral("select MemberUser_Name from MemberUser where MemberUser_Card='" + str + "'", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
-                                string Hysj = AccessSl.AccessGeneral("select MemberUser_Mobile from MemberUser where MemberUser_Card='" + str + "'", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
+                                string Hyye = AccessSl.AccessGeneral("select MemberUser_Balance from MemberUser where MemberUser_Card=? ", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
+                                string Hyxm = AccessSl.AccessGeneral("select MemberUser_Name from MemberUser where MemberUser_Card=?", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
+                                string Hysj = AccessSl.AccessGeneral("select MemberUser_Mobile from MemberUser where MemberUser_Card=?", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
 
                                 DataSet MxBx = AccessSl.AccessGeneral("select * from Lsjh", "Lsjh");
 
                                 for (int LiMx = 0; LiMx < MxBx.Tables["Lsjh"].Rows.Count; LiMx++)
                                 {
-                                    AccessSl.AccessOperation("update Commodity set Commodity_Sum=Commodity_Sum-" + Convert.ToInt32(MxBx.Tables["Lsjh"].Rows[LiMx]["SP_sum"].ToString()) + " where Commodity_Bma='" + MxBx.Tables["Lsjh"].Rows[LiMx]["Sp_bm"].ToString() + "'", " Commodity");
+                                    AccessSl.AccessOperation("update Commodity set Commodity_Sum=Commodity_Sum-? where Commodity_Bma=?", " Commodity", Convert.ToInt32(MxBx.Tables["Lsjh"].Rows[LiMx]["SP_sum"].ToString()), MxBx.Tables["Lsjh"].Rows[LiMx]["Sp_bm"].ToString());
                                 }
 
 
@@ -656,8 +656,7 @@ namespace HRManagerSystem
                                 Sj = DateTime.Parse(Sj).ToString("HH:mm:ss");
                                 string xsj = sx + ' ' + Sj;
 
-                                AccessSl.AccessOperation("insert into Journal(Journal_Name,Journal_Text,Journal_Date) values('"
-                                    + UserName + "','计次消费','" + xsj + "')", " Journal");
+                                AccessSl.AccessOperation("insert into Journal(Journal_Name,Journal_Text,Journal_Date) values(?,'计次消费',?)", " Journal", UserName, xsj);
 
                                 MessageBox.Show("会员消费成功！ 本次扣款金额:" + Jer + "元,扣款后余额:" + Hyy.ToString());
 
@@ -686,16 +685,16 @@ namespace HRManagerSystem
                             return;
                         }
 
-                        string Hye = AccessSl.AccessGeneral("select MemberUser_Integral from MemberUser where MemberUser_Card='" + str + "'", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
-                        if (Convert.ToDouble(Hye) > Convert.ToDouble(Jer))
+                        string Hye = AccessSl.AccessGeneral("select MemberUser_Integral from MemberUser where MemberUser_Card=?", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
+                        if (Convert.ToDouble(Hye) >= Convert.ToDouble(Jer))
                         {
                             #region 11
                             AccessSl.AccessGeneral(@"update MemberUser set 
-                           MemberUser_Integral=MemberUser_Integral-" + Jer + " where MemberUser_State='正常' and MemberUser_Yxq>#" + DateTime.Now.ToShortDateString() + "#  and MemberUser_Card='" + str + "'", "MemberUser");
+                           MemberUser_Integral=MemberUser_Integral-? where MemberUser_State='正常' and MemberUser_Yxq>#" + DateTime.Now.ToShortDateString() + "#  and MemberUser_Card=?", "MemberUser", Convert.ToDouble(Jer), str);
 
-                            string Hyye = AccessSl.AccessGeneral("select MemberUser_Integral from MemberUser where MemberUser_Card='" + str + "' ", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
-                            string Hyxm = AccessSl.AccessGeneral("select MemberUser_Name from MemberUser where MemberUser_Card='" + str + "'", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
-                            string Hysj = AccessSl.AccessGeneral("select MemberUser_Mobile from MemberUser where MemberUser_Card='" + str + "'", "MemberUser").Tables["MemberUser"].Rows[0][0].ToString();
+                            string Hyye = AccessSl.AccessGeneral("select MemberUser_Integral from MemberUser where MemberUser_Card=? ", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
+                            string Hyxm = AccessSl.AccessGeneral("select MemberUser_Name from MemberUser where MemberUser_Card=?", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
+                            string Hysj = AccessSl.AccessGeneral("select MemberUser_Mobile from MemberUser where MemberUser_Card=?", "MemberUser", str).Tables["MemberUser"].Rows[0][0].ToString();
 
                             XfCzJl(Convert.ToDouble(Jer), "积分商品消费", Hyye, Hyxm, Hysj);
 
@@ -704,7 +703,7 @@ namespace HRManagerSystem
 
                             for (int LiMx = 0; LiMx < MxBx.Tables["Lsjh"].Rows.Count; LiMx++)
                             {
-                                AccessSl.AccessOperation("update Commodity set Commodity_Sum=Commodity_Sum-" + Convert.ToInt32(MxBx.Tables["Lsjh"].Rows[LiMx]["SP_sum"].ToString()) + " where Commodity_Bma='" + MxBx.Tables["Lsjh"].Rows[LiMx]["Sp_bm"].ToString() + "'", " Commodity");
+                                AccessSl.AccessOperation("update Commodity set Commodity_Sum=Commodity_Sum-? where Commodity_Bma=?", " Commodity", Convert.ToInt32(MxBx.Tables["Lsjh"].Rows[LiMx]["SP_sum"].ToString()), MxBx.Tables["Lsjh"].Rows[LiMx]["Sp_bm"].ToString());
                             }
 
                             #endregion
@@ -715,8 +714,7 @@ namespace HRManagerSystem
                             Sj = DateTime.Parse(Sj).ToString("HH:mm:ss");
                             string xsj = sx + ' ' + Sj;
 
-                            AccessSl.AccessOperation("insert into Journal(Journal_Name,Journal_Text,Journal_Date) values('"
-                                + UserName + "','积分消费','" + xsj + "')", " Journal");
+                            AccessSl.AccessOperation("insert into Journal(Journal_Name,Journal_Text,Journal_Date) values(?,'积分消费',?)", " Journal", UserName, xsj);
 
                             MessageBox.Show("会员消费成功！ 本次扣积分:" + Jer + "分,剩余积分:" + Hyjf.ToString());
 
@@ -737,8 +735,9 @@ namespace HRManagerSystem
                 }
                 #endregion
                 }
-                catch (Exception)
+                catch (Exception B)
                 {
+                    MessageBox.Show(B.Message.ToString());
                 }
             }
 
