@@ -59,7 +59,7 @@ namespace HRManagerSystem
             if (this.comboBox10.Text == "月卡")
             {
                 this.checkBox1.Checked = true;
-                this.dateTimePicker1.Text = System.DateTime.Now.AddDays((double)System.Convert.ToInt32(30)).ToShortDateString();
+                this.dateTimePicker1.Text = System.DateTime.Now.AddDays(30).ToShortDateString();
             }
             else
             {

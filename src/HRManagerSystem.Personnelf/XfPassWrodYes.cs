@@ -106,7 +106,6 @@ namespace HRManagerSystem
                 string Hyxm = HyCk.Tables["MemberUser"].Rows[0]["MemberUser_Name"].ToString();
                 string Hysj = HyCk.Tables["MemberUser"].Rows[0]["MemberUser_Mobile"].ToString();
                 string Hydj = AccessSl.AccessGeneral("select MemberUser_Lv from MemberUser where MemberUser_Card=?", "MemberUser", Hykh).Tables["MemberUser"].Rows[0][0].ToString();//会员等级
-                double Cjr = Convert.ToDouble(Jer);
                 
                 if (lx == "现金消费")  //会员无卡消费
                 {
